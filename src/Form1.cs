@@ -1,0 +1,276 @@
+namespace SkinBuilder {
+    using System;
+    using System.Drawing;
+    using System.Runtime.InteropServices;
+    using System.Text;
+    using System.Windows.Forms;
+    using Microsoft.VisualBasic;
+    using Microsoft.VisualBasic.CompilerServices;
+
+
+    public partial class Form1
+    {
+        Image hmm;
+        private void Form1_Load(object sender, EventArgs e) {
+		    hmm = MenuStrip1.BackgroundImage;
+	    }
+
+	    public byte[] LoadImg(string img) {
+	        using (var imgo = new System.IO.FileStream(img, System.IO.FileMode.Open)) {
+		        System.IO.BinaryReader br = new System.IO.BinaryReader(imgo);
+                return br.ReadBytes((int)imgo.Length);
+            }
+
+        }
+
+	    public string GetFileContents(string FullPath, [Optional][DefaultParameterValue("")]ref string ErrInfo) {
+            string contents = default;
+	        try {
+	            System.IO.StreamReader sr = new System.IO.StreamReader(FullPath);
+			    string tmp = sr.ReadToEnd();
+			    sr.Close();
+			    contents = tmp;
+            }
+            catch (Exception ex) {
+                ErrInfo = ex.Message;
+
+            }
+            return contents;
+	    }
+
+        public bool SaveTextToFile(string strData, string FullPath) {
+		    System.IO.StreamWriter Tex = new System.IO.StreamWriter(FullPath, false);
+		    Tex.WriteLine(strData);
+		    Tex.Close();
+	        return default;
+
+        }
+
+        private void LinkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
+		
+			BackgroundImage = null;
+            TableLayoutPanel1.BackgroundImage = null;
+            ProjectData.ClearProjectError();
+            
+            try {
+				Open1.ShowDialog();
+				BackgroundImage = Image.FromFile(Open1.FileName);
+                TableLayoutPanel1.BackgroundImage = BackgroundImage;
+                
+            }
+            catch (Exception ex) {
+                ProjectData.SetProjectError(ex);
+				Interaction.MsgBox("There was an error, make sure the input is valid", MsgBoxStyle.Critical, "Error");
+				ProjectData.ClearProjectError();
+            }
+		
+	    }
+
+	    private void LinkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
+            ProjectData.ClearProjectError();
+            try {
+                Color1.ShowDialog();
+                TreeView1.BackColor = Color1.Color;
+            }
+            catch (Exception ex) {
+                ProjectData.SetProjectError(ex);
+                Interaction.MsgBox("There was an error, make sure the input is valid", MsgBoxStyle.Critical, "Error");
+                ProjectData.ClearProjectError();
+            }
+		
+	    }
+
+	    private void TreeView1_AfterSelect(object sender, TreeViewEventArgs e) {
+		
+	    }
+
+	    private void LinkLabel3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
+            ProjectData.ClearProjectError();
+            try {
+                Color1.ShowDialog();
+                MenuStrip1.BackColor = Color1.Color;
+            }
+            catch (Exception ex) {
+                ProjectData.SetProjectError(ex);
+                Interaction.MsgBox("There was an error, make sure the input is valid", MsgBoxStyle.Critical, "Error");
+                ProjectData.ClearProjectError();
+            }
+	    }
+
+	    private void LinkLabel4_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
+		    Open1.ShowDialog();
+		    PictureBox1.Image = Image.FromFile(Open1.FileName);
+	    }
+
+	    private void LinkLabel6_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
+            Open1.FileName = "";
+            ProjectData.ClearProjectError();
+            try {
+                Open1.ShowDialog();
+
+                if (Operators.CompareString(Open1.FileName, "", false) == 0) {
+				    MenuStrip1.BackgroundImage = hmm;
+			    }
+			    else {
+				    MenuStrip1.BackgroundImage = Image.FromFile(Open1.FileName);
+			    }
+            }
+            catch (Exception ex) {
+                ProjectData.SetProjectError(ex);
+                Interaction.MsgBox("There was an error, make sure the input is valid", MsgBoxStyle.Critical, "Error");
+                ProjectData.ClearProjectError();
+            }
+	    }
+
+	    private void ComboBox1_SelectedIndexChanged(object sender, EventArgs e) {
+	        MenuStrip1.BackgroundImageLayout = (ImageLayout)ComboBox1.SelectedIndex;
+	    }
+
+	    private void ComboBox2_SelectedIndexChanged(object sender, EventArgs e) {
+		    BackgroundImageLayout = (ImageLayout)ComboBox2.SelectedIndex;
+		    TableLayoutPanel1.BackgroundImageLayout = (ImageLayout)ComboBox2.SelectedIndex;
+	    }
+
+	    private void LinkLabel7_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
+		    Color1.ShowDialog();
+		    BackgroundImage = null;
+		    TableLayoutPanel1.BackgroundImage = null;
+		    BackColor = Color1.Color;
+		    TableLayoutPanel1.BackColor = Color1.Color;
+	    }
+
+	    private void LinkLabel8_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
+		    Color1.ShowDialog();
+		    TreeView1.ForeColor = Color1.Color;
+		    labAlbum.ForeColor = Color1.Color;
+		    labArt.ForeColor = Color1.Color;
+		    labGen.ForeColor = Color1.Color;
+		    labSize.ForeColor = Color1.Color;
+		    labSong.ForeColor = Color1.Color;
+		    Label2.ForeColor = Color1.Color;
+		    Label3.ForeColor = Color1.Color;
+		    Label4.ForeColor = Color1.Color;
+		    Label5.ForeColor = Color1.Color;
+		    Label6.ForeColor = Color1.Color;
+		    MenuStrip1.Items[0].ForeColor = Color1.Color;
+		    MenuStrip1.Items[1].ForeColor = Color1.Color;
+		    MenuStrip1.Items[2].ForeColor = Color1.Color;
+	    }
+
+	    private void GroupBox1_Enter(object sender, EventArgs e) {
+		
+	    }
+
+	    private void LinkLabel5_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
+            Save1.FileName = "default.skin";
+            Save1.ShowDialog();
+            
+		    if (BackgroundImage != null) {
+			    BackgroundImage.Save("1.png", System.Drawing.Imaging.ImageFormat.Png);
+		    }
+
+		    if (MenuStrip1.BackgroundImage != null) {
+			    MenuStrip1.BackgroundImage.Save("2.png", System.Drawing.Imaging.ImageFormat.Png);
+		    }
+		    if (Panel1.BackgroundImage != null) {
+			    Panel1.BackgroundImage.Save("3.png", System.Drawing.Imaging.ImageFormat.Png);
+            }
+            if (PictureBox1.Image != null) {
+                PictureBox1.Image.Save("4.png", System.Drawing.Imaging.ImageFormat.Png);
+            }
+            string bitmask = "";
+            if (BackgroundImage == null) {
+                bitmask += "0";
+            }
+            else {
+                bitmask += "1";
+            }
+            if (Panel1.BackgroundImage == null) {
+                bitmask += "0";
+            }
+            else {
+                bitmask += "1";
+            }
+            if (MenuStrip1.BackgroundImage == null) {
+                bitmask += "0";
+            }
+            else {
+                bitmask += "1";
+            }
+            if (PictureBox1.Image == null) {
+                bitmask += "0";
+            }
+            else {
+                bitmask += "1";
+            }
+            Encoding utf8 = Encoding.UTF8;
+		    string strc = Convert.ToBase64String(utf8.GetBytes(TextBox1.Text + "|" + TextBox2.Text + "|" + Conversions.ToString(MenuStrip1.BackColor.ToArgb()) + "|" + Conversions.ToString(BackColor.ToArgb()) + "|" + Conversions.ToString(TreeView1.BackColor.ToArgb()) + "|" + Conversions.ToString(TreeView1.ForeColor.ToArgb()) + "|" + Conversions.ToString((int)BackgroundImageLayout) + "|" + Conversions.ToString((int)MenuStrip1.BackgroundImageLayout) + "|" + Conversions.ToString((int)Panel1.BackgroundImageLayout) + "|" + bitmask)) + "!+";
+		    if (PictureBox1.Image != null) { 
+			    strc += Convert.ToBase64String(LoadImg("4.png")) + "!+";
+		    }
+		    else {
+			    strc += "!+";
+		    }
+		    if (BackgroundImage != null) {
+			    strc += Convert.ToBase64String(LoadImg("1.png")) + "!+";
+		    }
+		    else {
+			    strc += "!+";
+		    }
+
+		    if (MenuStrip1.BackgroundImage != null) {
+			    strc += Convert.ToBase64String(LoadImg("2.png")) + "!+";
+		    }
+		    else {
+			    strc += "!+";
+		    }
+
+		    if (Panel1.BackgroundImage != null) {
+			    strc += Convert.ToBase64String(LoadImg("3.png")) + "!+";
+		    }
+		    else {
+			    strc += "!+";
+		    }
+		    SaveTextToFile(strc, Save1.FileName);
+        }
+
+        private void TableLayoutPanel1_Paint(object sender, PaintEventArgs e) {
+		
+	    }
+
+	    private void LinkLabel9_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
+            Open1.FileName = "";
+            ProjectData.ClearProjectError();
+            try {
+                Open1.ShowDialog();
+                if (Operators.CompareString(Open1.FileName, "", false) == 0) {
+                    Panel1.BackgroundImage = hmm;
+                }
+                else {
+                    Panel1.BackgroundImage = Image.FromFile(Open1.FileName);
+                }
+            }
+            catch (Exception ex) {
+                ProjectData.SetProjectError(ex);
+                Interaction.MsgBox("There was an error, make sure the input is valid", MsgBoxStyle.Critical, "Error");
+                ProjectData.ClearProjectError();
+            }
+        }
+
+        private void PictureBox1_Click(object sender, EventArgs e) {
+		
+	    }
+
+	    private void GroupBox2_Enter(object sender, EventArgs e) {
+		
+	    }
+
+	    private void Panel2_Paint(object sender, PaintEventArgs e) {
+		
+	    }
+
+	    private void ComboBox3_SelectedIndexChanged(object sender, EventArgs e) {
+	        Panel1.BackgroundImageLayout = (ImageLayout)ComboBox3.SelectedIndex;
+	    }
+    }
+}
