@@ -69,7 +69,9 @@ namespace SkinBuilder {
 	    private void LinkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
             ProjectData.ClearProjectError();
             try {
-                Color1.ShowDialog();
+                if (Color1.ShowDialog() != DialogResult.OK) {
+                    return;
+                }
                 TreeView1.BackColor = Color1.Color;
             }
             catch (Exception ex) {
@@ -87,7 +89,9 @@ namespace SkinBuilder {
 	    private void LinkLabel3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
             ProjectData.ClearProjectError();
             try {
-                Color1.ShowDialog();
+                if (Color1.ShowDialog() != DialogResult.OK) {
+                    return;
+                }
                 MenuStrip1.BackColor = Color1.Color;
             }
             catch (Exception ex) {
@@ -98,8 +102,9 @@ namespace SkinBuilder {
 	    }
 
 	    private void LinkLabel4_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
-		    Open1.ShowDialog();
-		    PictureBox1.Image = Image.FromFile(Open1.FileName);
+		    if (Open1.ShowDialog() == DialogResult.OK) {
+			    PictureBox1.Image = Image.FromFile(Open1.FileName);
+		    }
 	    }
 
 	    private void LinkLabel6_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
@@ -132,7 +137,9 @@ namespace SkinBuilder {
 	    }
 
 	    private void LinkLabel7_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
-		    Color1.ShowDialog();
+		    if (Color1.ShowDialog() != DialogResult.OK) {
+			    return;
+		    }
 		    BackgroundImage = null;
 		    TableLayoutPanel1.BackgroundImage = null;
 		    BackColor = Color1.Color;
@@ -140,7 +147,9 @@ namespace SkinBuilder {
 	    }
 
 	    private void LinkLabel8_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
-		    Color1.ShowDialog();
+		    if (Color1.ShowDialog() != DialogResult.OK) {
+			    return;
+		    }
 		    TreeView1.ForeColor = Color1.Color;
 		    labAlbum.ForeColor = Color1.Color;
 		    labArt.ForeColor = Color1.Color;
@@ -163,7 +172,9 @@ namespace SkinBuilder {
 
 	    private void LinkLabel5_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
             Save1.FileName = "default.skin";
-            Save1.ShowDialog();
+            if (Save1.ShowDialog() != DialogResult.OK) {
+                return;
+            }
             
 		    if (BackgroundImage != null) {
 			    BackgroundImage.Save("1.png", System.Drawing.Imaging.ImageFormat.Png);

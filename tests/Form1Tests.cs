@@ -208,9 +208,15 @@ namespace SkinBuilder.Tests {
         }
 
         [Test]
-        public void LogoBrowseShowsTheChosenImage() {
+        public void LogoBrowseShowsTheChosenImageAndCancelKeepsTheShownOne() {
+            var logo = Get<PictureBox>("PictureBox1");
+            Click("LinkLabel4", Cancel);
+            Assert.IsNull(logo.Image);
             Click("LinkLabel4", File(Png(9, 8)));
-            Assert.AreEqual(new Size(9, 8), Get<PictureBox>("PictureBox1").Image.Size);
+            Image chosen = logo.Image;
+            Assert.AreEqual(new Size(9, 8), chosen.Size);
+            Click("LinkLabel4", Cancel);
+            Assert.AreSame(chosen, logo.Image);
         }
 
         // Saves through the Save link and splits the file as its readers do.
@@ -265,6 +271,12 @@ namespace SkinBuilder.Tests {
             Assert.AreEqual("", parts[2]);
             Assert.AreEqual(Get<MenuStrip>("MenuStrip1").BackgroundImage.Size, SizeOf(parts[3]));
             Assert.AreEqual(Get<Panel>("Panel1").BackgroundImage.Size, SizeOf(parts[4]));
+        }
+
+        [Test]
+        public void CancelledSaveWritesNoFile() {
+            Click("LinkLabel5", Cancel);
+            Assert.IsEmpty(Directory.GetFiles(dir));
         }
 
         [Test]
