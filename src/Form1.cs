@@ -10,9 +10,9 @@ namespace SkinBuilder {
 
     public partial class Form1
     {
-        Image hmm;
+        Image defaultMenuImage;
         private void Form1_Load(object sender, EventArgs e) {
-		    hmm = MenuStrip1.BackgroundImage;
+		    defaultMenuImage = MenuStrip1.BackgroundImage;
 	    }
 
 	    public byte[] LoadImg(string img) {
@@ -114,7 +114,7 @@ namespace SkinBuilder {
                 Open1.ShowDialog();
 
                 if (Operators.CompareString(Open1.FileName, "", false) == 0) {
-				    MenuStrip1.BackgroundImage = hmm;
+				    MenuStrip1.BackgroundImage = defaultMenuImage;
 			    }
 			    else {
 				    MenuStrip1.BackgroundImage = Image.FromFile(Open1.FileName);
@@ -255,7 +255,7 @@ namespace SkinBuilder {
             try {
                 Open1.ShowDialog();
                 if (Operators.CompareString(Open1.FileName, "", false) == 0) {
-                    Panel1.BackgroundImage = hmm;
+                    Panel1.BackgroundImage = defaultMenuImage;
                 }
                 else {
                     Panel1.BackgroundImage = Image.FromFile(Open1.FileName);

@@ -110,7 +110,7 @@ namespace SkinBuilder.Tests {
             Assert.IsNotNull(Get<TableLayoutPanel>("TableLayoutPanel1").BackgroundImage);
             Assert.IsNotNull(Get<PictureBox>("picAlbum").Image);
             Assert.IsNotNull(Get<Panel>("Panel1").BackgroundImage);
-            Assert.AreSame(menu.BackgroundImage, typeof(Form1).GetField("hmm", Hidden).GetValue(form));
+            Assert.AreSame(menu.BackgroundImage, typeof(Form1).GetField("defaultMenuImage", Hidden).GetValue(form));
             Assert.AreEqual(new[] { "Menu", "Menu", "Menu" }, menu.Items.Cast<ToolStripItem>().Select(i => i.Text).ToArray());
         }
 
@@ -198,7 +198,7 @@ namespace SkinBuilder.Tests {
             Click("LinkLabel9", File(Png(7, 6)));
             Assert.AreEqual(new Size(7, 6), fade.BackgroundImage.Size);
             Click("LinkLabel9", Cancel);
-            Assert.AreSame(typeof(Form1).GetField("hmm", Hidden).GetValue(form), fade.BackgroundImage);
+            Assert.AreSame(typeof(Form1).GetField("defaultMenuImage", Hidden).GetValue(form), fade.BackgroundImage);
         }
 
         [Test]
