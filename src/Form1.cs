@@ -50,7 +50,6 @@ namespace SkinBuilder {
 		
 			BackgroundImage = null;
             TableLayoutPanel1.BackgroundImage = null;
-            ProjectData.ClearProjectError();
             
             try {
 				Open1.ShowDialog();
@@ -58,26 +57,21 @@ namespace SkinBuilder {
                 TableLayoutPanel1.BackgroundImage = BackgroundImage;
                 
             }
-            catch (Exception ex) {
-                ProjectData.SetProjectError(ex);
+            catch (Exception) {
 				Interaction.MsgBox("There was an error, make sure the input is valid", MsgBoxStyle.Critical, "Error");
-				ProjectData.ClearProjectError();
             }
 		
 	    }
 
 	    private void LinkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
-            ProjectData.ClearProjectError();
             try {
                 if (Color1.ShowDialog() != DialogResult.OK) {
                     return;
                 }
                 TreeView1.BackColor = Color1.Color;
             }
-            catch (Exception ex) {
-                ProjectData.SetProjectError(ex);
+            catch (Exception) {
                 Interaction.MsgBox("There was an error, make sure the input is valid", MsgBoxStyle.Critical, "Error");
-                ProjectData.ClearProjectError();
             }
 		
 	    }
@@ -87,17 +81,14 @@ namespace SkinBuilder {
 	    }
 
 	    private void LinkLabel3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
-            ProjectData.ClearProjectError();
             try {
                 if (Color1.ShowDialog() != DialogResult.OK) {
                     return;
                 }
                 MenuStrip1.BackColor = Color1.Color;
             }
-            catch (Exception ex) {
-                ProjectData.SetProjectError(ex);
+            catch (Exception) {
                 Interaction.MsgBox("There was an error, make sure the input is valid", MsgBoxStyle.Critical, "Error");
-                ProjectData.ClearProjectError();
             }
 	    }
 
@@ -109,7 +100,6 @@ namespace SkinBuilder {
 
 	    private void LinkLabel6_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
             Open1.FileName = "";
-            ProjectData.ClearProjectError();
             try {
                 Open1.ShowDialog();
 
@@ -120,10 +110,8 @@ namespace SkinBuilder {
 				    MenuStrip1.BackgroundImage = Image.FromFile(Open1.FileName);
 			    }
             }
-            catch (Exception ex) {
-                ProjectData.SetProjectError(ex);
+            catch (Exception) {
                 Interaction.MsgBox("There was an error, make sure the input is valid", MsgBoxStyle.Critical, "Error");
-                ProjectData.ClearProjectError();
             }
 	    }
 
@@ -251,7 +239,6 @@ namespace SkinBuilder {
 
 	    private void LinkLabel9_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
             Open1.FileName = "";
-            ProjectData.ClearProjectError();
             try {
                 Open1.ShowDialog();
                 if (Operators.CompareString(Open1.FileName, "", false) == 0) {
@@ -261,10 +248,8 @@ namespace SkinBuilder {
                     Panel1.BackgroundImage = Image.FromFile(Open1.FileName);
                 }
             }
-            catch (Exception ex) {
-                ProjectData.SetProjectError(ex);
+            catch (Exception) {
                 Interaction.MsgBox("There was an error, make sure the input is valid", MsgBoxStyle.Critical, "Error");
-                ProjectData.ClearProjectError();
             }
         }
 
