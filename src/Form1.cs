@@ -5,7 +5,6 @@ namespace SkinBuilder {
     using System.Text;
     using System.Windows.Forms;
     using Microsoft.VisualBasic;
-    using Microsoft.VisualBasic.CompilerServices;
 
 
     public partial class Form1
@@ -103,7 +102,7 @@ namespace SkinBuilder {
             try {
                 Open1.ShowDialog();
 
-                if (Operators.CompareString(Open1.FileName, "", false) == 0) {
+                if (Open1.FileName == "") {
 				    MenuStrip1.BackgroundImage = defaultMenuImage;
 			    }
 			    else {
@@ -203,7 +202,7 @@ namespace SkinBuilder {
                 bitmask += "1";
             }
             Encoding utf8 = Encoding.UTF8;
-		    string strc = Convert.ToBase64String(utf8.GetBytes(TextBox1.Text + "|" + TextBox2.Text + "|" + Conversions.ToString(MenuStrip1.BackColor.ToArgb()) + "|" + Conversions.ToString(BackColor.ToArgb()) + "|" + Conversions.ToString(TreeView1.BackColor.ToArgb()) + "|" + Conversions.ToString(TreeView1.ForeColor.ToArgb()) + "|" + Conversions.ToString((int)BackgroundImageLayout) + "|" + Conversions.ToString((int)MenuStrip1.BackgroundImageLayout) + "|" + Conversions.ToString((int)Panel1.BackgroundImageLayout) + "|" + bitmask)) + "!+";
+		    string strc = Convert.ToBase64String(utf8.GetBytes(TextBox1.Text + "|" + TextBox2.Text + "|" + MenuStrip1.BackColor.ToArgb() + "|" + BackColor.ToArgb() + "|" + TreeView1.BackColor.ToArgb() + "|" + TreeView1.ForeColor.ToArgb() + "|" + (int)BackgroundImageLayout + "|" + (int)MenuStrip1.BackgroundImageLayout + "|" + (int)Panel1.BackgroundImageLayout + "|" + bitmask)) + "!+";
 		    if (PictureBox1.Image != null) { 
 			    strc += Convert.ToBase64String(LoadImg("4.png")) + "!+";
 		    }
@@ -241,7 +240,7 @@ namespace SkinBuilder {
             Open1.FileName = "";
             try {
                 Open1.ShowDialog();
-                if (Operators.CompareString(Open1.FileName, "", false) == 0) {
+                if (Open1.FileName == "") {
                     Panel1.BackgroundImage = defaultMenuImage;
                 }
                 else {
