@@ -14,21 +14,19 @@ namespace SkinBuilder {
 		    defaultMenuImage = MenuStrip1.BackgroundImage;
 	    }
 
-	    public byte[] LoadImg(string img) {
-	        using (var imgo = new System.IO.FileStream(img, System.IO.FileMode.Open)) {
-		        System.IO.BinaryReader br = new System.IO.BinaryReader(imgo);
-                return br.ReadBytes((int)imgo.Length);
+	    public byte[] LoadImg(string path) {
+	        using (var stream = new System.IO.FileStream(path, System.IO.FileMode.Open)) {
+                return new System.IO.BinaryReader(stream).ReadBytes((int)stream.Length);
             }
 
         }
 
 	    public string GetFileContents(string FullPath, [Optional][DefaultParameterValue("")]ref string ErrInfo) {
-            string contents = default;
+            string contents = null;
 	        try {
 	            System.IO.StreamReader sr = new System.IO.StreamReader(FullPath);
-			    string tmp = sr.ReadToEnd();
+			    contents = sr.ReadToEnd();
 			    sr.Close();
-			    contents = tmp;
             }
             catch (Exception ex) {
                 ErrInfo = ex.Message;
@@ -38,10 +36,10 @@ namespace SkinBuilder {
 	    }
 
         public bool SaveTextToFile(string strData, string FullPath) {
-		    System.IO.StreamWriter Tex = new System.IO.StreamWriter(FullPath, false);
-		    Tex.WriteLine(strData);
-		    Tex.Close();
-	        return default;
+		    System.IO.StreamWriter writer = new System.IO.StreamWriter(FullPath, false);
+		    writer.WriteLine(strData);
+		    writer.Close();
+	        return false;
 
         }
 
@@ -201,35 +199,34 @@ namespace SkinBuilder {
             else {
                 bitmask += "1";
             }
-            Encoding utf8 = Encoding.UTF8;
-		    string strc = Convert.ToBase64String(utf8.GetBytes(TextBox1.Text + "|" + TextBox2.Text + "|" + MenuStrip1.BackColor.ToArgb() + "|" + BackColor.ToArgb() + "|" + TreeView1.BackColor.ToArgb() + "|" + TreeView1.ForeColor.ToArgb() + "|" + (int)BackgroundImageLayout + "|" + (int)MenuStrip1.BackgroundImageLayout + "|" + (int)Panel1.BackgroundImageLayout + "|" + bitmask)) + "!+";
+		    string skin = Convert.ToBase64String(Encoding.UTF8.GetBytes(TextBox1.Text + "|" + TextBox2.Text + "|" + MenuStrip1.BackColor.ToArgb() + "|" + BackColor.ToArgb() + "|" + TreeView1.BackColor.ToArgb() + "|" + TreeView1.ForeColor.ToArgb() + "|" + (int)BackgroundImageLayout + "|" + (int)MenuStrip1.BackgroundImageLayout + "|" + (int)Panel1.BackgroundImageLayout + "|" + bitmask)) + "!+";
 		    if (PictureBox1.Image != null) { 
-			    strc += Convert.ToBase64String(LoadImg("4.png")) + "!+";
+			    skin += Convert.ToBase64String(LoadImg("4.png")) + "!+";
 		    }
 		    else {
-			    strc += "!+";
+			    skin += "!+";
 		    }
 		    if (BackgroundImage != null) {
-			    strc += Convert.ToBase64String(LoadImg("1.png")) + "!+";
+			    skin += Convert.ToBase64String(LoadImg("1.png")) + "!+";
 		    }
 		    else {
-			    strc += "!+";
+			    skin += "!+";
 		    }
 
 		    if (MenuStrip1.BackgroundImage != null) {
-			    strc += Convert.ToBase64String(LoadImg("2.png")) + "!+";
+			    skin += Convert.ToBase64String(LoadImg("2.png")) + "!+";
 		    }
 		    else {
-			    strc += "!+";
+			    skin += "!+";
 		    }
 
 		    if (Panel1.BackgroundImage != null) {
-			    strc += Convert.ToBase64String(LoadImg("3.png")) + "!+";
+			    skin += Convert.ToBase64String(LoadImg("3.png")) + "!+";
 		    }
 		    else {
-			    strc += "!+";
+			    skin += "!+";
 		    }
-		    SaveTextToFile(strc, Save1.FileName);
+		    SaveTextToFile(skin, Save1.FileName);
         }
 
         private void TableLayoutPanel1_Paint(object sender, PaintEventArgs e) {
